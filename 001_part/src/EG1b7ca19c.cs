@@ -4,6 +4,7 @@ using System.Drawing.Design;
 using System.Xml.Serialization;
 using ElementGeneric;
 using ElementGeneric.ResX;
+using ResX = ElementGeneric.ResX;
 using ElementGeneric.UIType;
 using openElement.WebElement;
 using openElement.WebElement.Common;
@@ -11,7 +12,7 @@ using openElement.WebElement.Common.Attributes;
 using openElement.WebElement.DataType;
 using openElement.WebElement.Editors;
 using openElement.WebElement.Editors.Converter;
-using openElement.WebElement.Elements.ElementBase;
+using static openElement.WebElement.Elements.ElementBase;
 using openElement.WebElement.LinksManager;
 using openElement.WebElement.SiteService;
 

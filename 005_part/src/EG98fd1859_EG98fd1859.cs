@@ -4,6 +4,7 @@ using openElement.WebElement.Common.Attributes;
 using System.Drawing.Design;
 using System.Windows;
 using ElementGeneric;
+using ResX = ElementGeneric.ResX;
 using openElement.WebElement.FuncSave;
 using System.ComponentModel;
 using openElement.WebElement.Editors;
