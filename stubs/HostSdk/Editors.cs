@@ -46,20 +46,23 @@ namespace openElement.WebElement.Editors
     }
 
     /// <summary>
-    /// The list editor's box: the entries on the left, the selected one in a grid that shows hidden
-    /// properties too, so that an entry's own list (Sublevel) is edited from here.
+    /// The list editor's box: the entries on the left, the selected one in a grid, and its hidden
+    /// properties in a second grid, so that an entry's own list (Sublevel) is edited from here.
     /// </summary>
     public class EditListOfForm : Form
     {
         private readonly IList list;
         private readonly GElement owner;
         private readonly ListBox entries = new ListBox { Dock = DockStyle.Left, Width = 180 };
-        private readonly PropertyGrid grid = new PropertyGrid { Dock = DockStyle.Fill, BrowsableAttributes = new AttributeCollection() };
+        private readonly PropertyGrid grid = new PropertyGrid { Dock = DockStyle.Fill };
+        private readonly PropertyGrid hidden = new PropertyGrid { Dock = DockStyle.Bottom, Height = 100, ToolbarVisible = false, HelpVisible = false };
 
         public EditListOfForm(IList list, GElement owner)
         {
             this.list = list;
             this.owner = owner;
+            if (hidden.BrowsableAttributes != null) // Mono's grid keeps a filter only once its default has been read
+                hidden.BrowsableAttributes = new AttributeCollection(BrowsableAttribute.No);
             Text = list.GetType().GetGenericArguments()[0].Name;
             Size = new Size(640, 420);
             var add = new Button { Text = "Add", Dock = DockStyle.Left };
@@ -69,8 +72,8 @@ namespace openElement.WebElement.Editors
             buttons.Controls.AddRange(new Control[] { close, remove, add });
             add.Click += (sender, e) => AddEntry();
             remove.Click += (sender, e) => RemoveEntry();
-            entries.SelectedIndexChanged += (sender, e) => grid.SelectedObject = entries.SelectedIndex < 0 ? null : list[entries.SelectedIndex];
-            Controls.AddRange(new Control[] { grid, entries, buttons });
+            entries.SelectedIndexChanged += (sender, e) => grid.SelectedObject = hidden.SelectedObject = entries.SelectedIndex < 0 ? null : list[entries.SelectedIndex];
+            Controls.AddRange(new Control[] { grid, hidden, entries, buttons });
             AcceptButton = close;
             Fill(0);
         }
