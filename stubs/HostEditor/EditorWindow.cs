@@ -36,7 +36,7 @@ namespace HostEditor
         public EditorWindow(string pageFile)
         {
             this.pageFile = pageFile;
-            elements = pageFile != null && File.Exists(pageFile) ? Load(pageFile) : CreateElements();
+            elements = pageFile != null && File.Exists(pageFile) ? LoadPage(pageFile) : CreateElements();
             Text = "Page editor " + pageFile;
             Size = new Size(1100, 640);
             foreach (var element in elements)
@@ -51,7 +51,7 @@ namespace HostEditor
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
             if (pageFile != null)
-                Save(pageFile, elements);
+                SavePage(pageFile, elements);
             base.OnFormClosed(e);
         }
 
@@ -77,13 +77,13 @@ namespace HostEditor
             };
         }
 
-        public static void Save(string path, List<GElement> elements)
+        public static void SavePage(string path, List<GElement> elements)
         {
             using (var stream = File.Create(path))
                 new BinaryFormatter().Serialize(stream, elements);
         }
 
-        public static List<GElement> Load(string path)
+        public static List<GElement> LoadPage(string path)
         {
             using (var stream = File.OpenRead(path))
                 return (List<GElement>)new BinaryFormatter().Deserialize(stream);

@@ -10,6 +10,9 @@ using openElement.WebElement;
 using openElement.WebElement.Editors;
 using Xunit;
 
+// Windows Forms under Mono is not safe to use from several threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class EditingTests
 {
     /// <summary>

@@ -51,16 +51,16 @@ public class HostEditorTests
         var window = new EditorWindow(path);
         window.Show();
         window.Close();
-        var elements = EditorWindow.Load(path);
+        var elements = EditorWindow.LoadPage(path);
         Assert.Equal(6, elements.Count);
         var menu = (EG1f6e7f84)elements[1];
         menu.Links = new List<EGObj_Link> { new EGObj_Link(menu) };
         EditingTests.Type(menu.Links[0], "Url", "contact.html");
-        EditorWindow.Save(path, elements);
-        var loaded = (EG1f6e7f84)EditorWindow.Load(path)[1];
+        EditorWindow.SavePage(path, elements);
+        var loaded = (EG1f6e7f84)EditorWindow.LoadPage(path)[1];
         Assert.Equal("contact.html", loaded.Links[0].Url.Address);
         Assert.Same(loaded, loaded.Links[0].Parent);
-        Assert.Equal("Bouton Dupré", ((EG1b7ca19c)EditorWindow.Load(path)[0]).Texte["fr"]);
+        Assert.Equal("Bouton Dupré", ((EG1b7ca19c)EditorWindow.LoadPage(path)[0]).Texte["fr"]);
         File.Delete(path);
     }
 }
