@@ -128,9 +128,9 @@ namespace openElement.WebElement.Editors
 namespace openElement.WebElement.Editors.Converter
 {
     /// <summary>
-    /// A Link shows as its address and is set from typed text; empty text means no link.
+    /// A converter that takes typed text; each one below says what the text becomes.
     /// </summary>
-    public class TConvLinkFile : TypeConverter
+    public abstract class TextConverter : TypeConverter
     {
         public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)
         {
@@ -139,9 +139,20 @@ namespace openElement.WebElement.Editors.Converter
 
         public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
         {
-            if (!(value is string))
-                return base.ConvertFrom(context, culture, value);
-            var address = ((string)value).Trim();
+            return value is string ? FromText(context, (string)value) : base.ConvertFrom(context, culture, value);
+        }
+
+        protected abstract object FromText(ITypeDescriptorContext context, string text);
+    }
+
+    /// <summary>
+    /// A Link shows as its address and is set from typed text; empty text means no link.
+    /// </summary>
+    public class TConvLinkFile : TextConverter
+    {
+        protected override object FromText(ITypeDescriptorContext context, string text)
+        {
+            var address = text.Trim();
             return address.Length == 0 ? null : new Link(address);
         }
     }
@@ -150,20 +161,13 @@ namespace openElement.WebElement.Editors.Converter
     /// A LocalizableString shows and takes its text in the language of the element being edited, or
     /// of the element that owns the list entry; its texts in other languages stay.
     /// </summary>
-    public class TConvLocalizableString : TypeConverter
+    public class TConvLocalizableString : TextConverter
     {
-        public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)
+        protected override object FromText(ITypeDescriptorContext context, string text)
         {
-            return sourceType == typeof(string) || base.CanConvertFrom(context, sourceType);
-        }
-
-        public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
-        {
-            if (!(value is string))
-                return base.ConvertFrom(context, culture, value);
-            var text = (LocalizableString)context.PropertyDescriptor.GetValue(context.Instance) ?? new LocalizableString();
-            text[GElement.Owning(context.Instance).IDLangue] = (string)value;
-            return text;
+            var value = (LocalizableString)context.PropertyDescriptor.GetValue(context.Instance) ?? new LocalizableString();
+            value[GElement.Owning(context.Instance).IDLangue] = text;
+            return value;
         }
 
         public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType)
@@ -188,23 +192,16 @@ namespace openElement.WebElement.StylesManager.CssItems.Converter
     /// <summary>
     /// A colour shows as "#RRGGBB" and is set from that form; other text is refused.
     /// </summary>
-    public class TConvCssColor : TypeConverter
+    public class TConvCssColor : Editors.Converter.TextConverter
     {
-        public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)
+        protected override object FromText(ITypeDescriptorContext context, string text)
         {
-            return sourceType == typeof(string) || base.CanConvertFrom(context, sourceType);
-        }
-
-        public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
-        {
-            if (!(value is string))
-                return base.ConvertFrom(context, culture, value);
-            var text = ((string)value).Trim();
-            if (text.Length == 0)
+            var css = text.Trim();
+            if (css.Length == 0)
                 return null;
-            if (!Regex.IsMatch(text, "^#[0-9A-Fa-f]{6}$"))
-                throw new FormatException("'" + text + "' is no CSS colour: write it as #RRGGBB.");
-            return Color.FromArgb(255, Color.FromArgb(int.Parse(text.Substring(1), NumberStyles.HexNumber)));
+            if (!Regex.IsMatch(css, "^#[0-9A-Fa-f]{6}$"))
+                throw new FormatException("'" + css + "' is no CSS colour: write it as #RRGGBB.");
+            return Color.FromArgb(255, Color.FromArgb(int.Parse(css.Substring(1), NumberStyles.HexNumber)));
         }
 
         public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType)
