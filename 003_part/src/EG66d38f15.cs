@@ -44,7 +44,7 @@ public class EG66d38f15 : GElement
 	[NameAtt("_006N")]
 	[DescrAtt("_006D")]
 	[Editor(typeof(ElementGeneric.UIType.About), typeof(System.Drawing.Design.UITypeEditor))]
-	public new GElement About
+	public GElement About
 	{
 		// Returns the element itself, so the About editor receives the whole element rather than a
 		// separate value.
@@ -57,7 +57,7 @@ public class EG66d38f15 : GElement
 	[ExportVar(ExportVar.EnuVarType.eVar)]
 	[Editor(typeof(UITypeEditListOf), typeof(System.Drawing.Design.UITypeEditor))]
 	[EditListOf.IsListOfObject]
-	public new List<EGObj_Shuffle_Group> Categories {
+	public List<EGObj_Shuffle_Group> Categories {
 		get { return _Categories_Shuffle_Group; }
 		set { _Categories_Shuffle_Group = value; }
 	}
@@ -67,7 +67,7 @@ public class EG66d38f15 : GElement
 	[CatAtt("EG66d38f15, EG66d38f15", "_C2")]
 	[PageUpdateMode(PageUpdateMode.EnuUpdateMode.Static)]
 	[ExportVar(ExportVar.EnuVarType.eVar)]
-	public new string Width_Compensation {
+	public string Width_Compensation {
 		get { return _Width_Compensation_String; }
 		set { _Width_Compensation_String = value; }
 	}
@@ -78,7 +78,7 @@ public class EG66d38f15 : GElement
 	[PageUpdateMode(PageUpdateMode.EnuUpdateMode.Static)]
 	[ExportVar(ExportVar.EnuVarType.eVar)]
 	[TypeConverter(typeof(TConvLocalizableString))]
-	public new LocalizableString No_Category_Name {
+	public LocalizableString No_Category_Name {
 		get { return _No_Category_Name_LocalizableString; }
 		set { _No_Category_Name_LocalizableString = value; }
 	}
@@ -88,7 +88,7 @@ public class EG66d38f15 : GElement
 	[CatAtt("EG66d38f15, EG66d38f15", "_C4")]
 	[PageUpdateMode(PageUpdateMode.EnuUpdateMode.Static)]
 	[ExportVar(ExportVar.EnuVarType.eVar)]
-	public new bool? Content_Border_Box {
+	public bool? Content_Border_Box {
 		get { return _Content_Border_Box_Boolean; }
 		set { _Content_Border_Box_Boolean = value; }
 	}
@@ -98,7 +98,7 @@ public class EG66d38f15 : GElement
 	[CatAtt("EG66d38f15, EG66d38f15", "_C5")]
 	[PageUpdateMode(PageUpdateMode.EnuUpdateMode.Static)]
 	[ExportVar(ExportVar.EnuVarType.eVar)]
-	public new bool? Enable_All {
+	public bool? Enable_All {
 		get { return _Enable_All_Boolean; }
 		set { _Enable_All_Boolean = value; }
 	}

@@ -28,7 +28,7 @@ public class EGObj_Shuffle_Group : GObject
 	[NameAtt("EGObj_Shuffle_Group, EG66d38f15", "_N6")]
 	[CatAtt("EGObj_Shuffle_Group, EG66d38f15", "_C6")]
 	[EditListOf.ShowColumn(EditListOf.ShowColumn.EnuRepositoryType.Grid, 0, 0)]
-	public new string Category_Name {
+	public string Category_Name {
 		get { return _Category_Name_String; }
 		set { _Category_Name_String = value; }
 	}
@@ -37,7 +37,7 @@ public class EGObj_Shuffle_Group : GObject
 	[NameAtt("EGObj_Shuffle_Group, EG66d38f15", "_N7")]
 	[CatAtt("EGObj_Shuffle_Group, EG66d38f15", "_C7")]
 	[EditListOf.ShowColumn(EditListOf.ShowColumn.EnuRepositoryType.Grid, 0, 0)]
-	public new string Category_Class {
+	public string Category_Class {
 		get { return _Category_Class_String; }
 		set { _Category_Class_String = value; }
 	}

@@ -37,13 +37,12 @@ public class EG98fd1859 : ElementGeneric.GElement
 
   public static void Main(){}
   /// <summary>
-  /// The new keyword hides the base member and returns this element itself, so the About editor
-  /// receives this instance.
+  /// Returns this element itself, so the About editor receives this instance.
   /// </summary>
   [ResX.NameAtt("_006N")]
   [Editor(typeof(ElementGeneric.UIType.About), typeof(UITypeEditor))]
   [ResX.DescrAtt("_006D")]
-  public new GElement About
+  public GElement About
   {
     get
     {
