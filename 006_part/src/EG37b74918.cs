@@ -22,11 +22,11 @@ public class EG37b74918 : GElement
     }
     /// <summary>
     /// Sets none of the fields itself. All four arguments go unchanged to the base constructor,
-    /// together with element type 0.
+    /// together with element type Searchable.
     /// </summary>
     public EG37b74918(string a, Page b, string c, 
         string d) : 
-                base((openElement.WebElement.Elements.ElementBase.EnuElementType)0, a, b, c, d)
+                base(openElement.WebElement.Elements.ElementBase.EnuElementType.Searchable, a, b, c, d)
     {
     }
     /// <summary>
