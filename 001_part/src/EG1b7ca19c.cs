@@ -38,8 +38,8 @@ public class EG1b7ca19c : GElement
   /// <summary>
   /// Registers the element as Searchable; the other arguments go straight to GElement.
   /// </summary>
-  public EG1b7ca19c(string IDElement, Page P, string IDLangue, string IDSite)
-    : base(EnuElementType.Searchable, IDElement, P, IDLangue, IDSite)
+  public EG1b7ca19c(string idElement, Page page, string idLangue, string idSite)
+    : base(EnuElementType.Searchable, idElement, page, idLangue, idSite)
   {}
   /// <summary>
   /// Returns the element itself, so the About editor opened from the property grid works on this

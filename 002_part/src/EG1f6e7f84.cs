@@ -27,10 +27,10 @@ public class EG1f6e7f84 : GElement
     /// <summary>
     /// All arguments are passed through unchanged, and the element type is always BODY.
     /// </summary>
-    public EG1f6e7f84(string GElementName, openElement.WebElement.Page page, 
-        string sGroupName, string sResourceFileName) : 
-                    base(ElementBase.EnuElementType.BODY, GElementName, 
-                    page, sGroupName, sResourceFileName) {}
+    public EG1f6e7f84(string idElement, openElement.WebElement.Page page, 
+        string idLangue, string idSite) : 
+                    base(ElementBase.EnuElementType.BODY, idElement, 
+                    page, idLangue, idSite) {}
 
     #region Edit Property
 

@@ -38,8 +38,8 @@ public class EG66d38f15 : GElement
 	/// An empty entry point kept only so the element project compiles.
 	/// </summary>
 	public static void Main(){}  // Not used but required by the compiler
-	public EG66d38f15(string socket, openElement.WebElement.Page page, string idElement, string bValue) :
-		base(openElement.WebElement.Elements.ElementBase.EnuElementType.Corbeil, socket, page, idElement, bValue) {}
+	public EG66d38f15(string idElement, openElement.WebElement.Page page, string idLangue, string idSite) :
+		base(openElement.WebElement.Elements.ElementBase.EnuElementType.Corbeil, idElement, page, idLangue, idSite) {}
 
 	[NameAtt("_006N")]
 	[DescrAtt("_006D")]

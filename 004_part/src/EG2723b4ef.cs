@@ -26,16 +26,16 @@ public class EG2723b4ef : ElementGeneric.GElement {
 	}
 
 	public EG2723b4ef(
-			string elementMasterName,
+			string idElement,
 			Page page,
-			string name,
-			string transformMethodPath)
+			string idLangue,
+			string idSite)
 			: base(
 				openElement.WebElement.Elements.ElementBase.EnuElementType.Element,
-				elementMasterName,
+				idElement,
 				page,
-				name,
-				transformMethodPath
+				idLangue,
+				idSite
 			) {
 	}
 

@@ -27,10 +27,10 @@ public class EG98fd1859 : ElementGeneric.GElement
   /// Only the element kind is fixed, as SIMPLE_ELEMENT. The other arguments are passed to the base
   /// unchanged.
   /// </summary>
-  public EG98fd1859(string uID, Page Parent, string uType,
-                    string uVersion)
-      : base(ElementBase.EnuElementType.SIMPLE_ELEMENT, uID, Parent,
-             uType, uVersion)
+  public EG98fd1859(string idElement, Page page, string idLangue,
+                    string idSite)
+      : base(ElementBase.EnuElementType.SIMPLE_ELEMENT, idElement, page,
+             idLangue, idSite)
   {
   }
 

@@ -24,9 +24,9 @@ public class EG37b74918 : GElement
     /// Sets none of the fields itself. All four arguments go unchanged to the base constructor,
     /// together with element type Searchable.
     /// </summary>
-    public EG37b74918(string a, Page b, string c, 
-        string d) : 
-                base(openElement.WebElement.Elements.ElementBase.EnuElementType.Searchable, a, b, c, d)
+    public EG37b74918(string idElement, Page page, string idLangue, 
+        string idSite) : 
+                base(openElement.WebElement.Elements.ElementBase.EnuElementType.Searchable, idElement, page, idLangue, idSite)
     {
     }
     /// <summary>
