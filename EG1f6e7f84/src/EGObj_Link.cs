@@ -69,7 +69,7 @@ public class  EGObj_Link : ElementGeneric.GObject
     private bool? _Newtab_Boolean = null;
 
     /// <summary>
-    /// The sub-level elements of the menu bar am show if its parent is selected.
+    /// The sub-level elements of the menu bar are shown when their parent is selected.
     /// </summary>
     [Browsable(false)]
     [CatAtt("EGObj_Link, EG1f6e7f84", "_C6")]
